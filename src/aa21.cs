@@ -84,6 +84,12 @@ namespace sAA21
         public string symfvnhtiko { get; set; }
     }
 
+    public class Step01
+    {
+        [XmlElement("itm01")]
+        public Step01Itm01[] itm01 { get; set; }
+    }
+
     public class Step02
     {
 
@@ -235,7 +241,70 @@ namespace sAA21
         public string st2 { get; set; }
     }
 
+    public class Step03Itm01s03
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s04
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s05
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s06
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s07
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s08
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s09
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s10
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
     public class Step03Itm01s11
+    {
+        public string no { get; set; }
+        public string st1 { get; set; }
+        public string st2 { get; set; }
+    }
+
+    public class Step03Itm01s12
     {
         public string no { get; set; }
         public string st1 { get; set; }
