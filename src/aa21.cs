@@ -205,10 +205,7 @@ namespace sAA21
         public Step03Itm01s10 s10 { get; set; }
         public Step03Itm01s11 s11 { get; set; }
         public Step03Itm01s12 s12 { get; set; }
-        /// <summary>
-        /// s13 reuses the s12 type, so its XML children are read and written with the s12 members.
-        /// </summary>
-        public Step03Itm01s12 s13 { get; set; }
+        public Step03Itm01s13 s13 { get; set; }
 
         public string apodeiktiko { get; set; }
     }

@@ -35,6 +35,7 @@ public class aa21Tests
         Assert.Equal("all", step03.s01.ola);
         Assert.Equal("b", step03.s02.st2);
         Assert.Equal("12", step03.s12.no);
+        Assert.Equal(new[] { "0", "x", "y" }, new[] { step03.s13.no, step03.s13.c01, step03.s13.c02 });
         Assert.Equal("Final summary", data.Step04.itm01[0].synopsh);
     }
 
